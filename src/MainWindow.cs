@@ -16,14 +16,24 @@ namespace HelloWorldGUI
 
         private void button_Click(object sender, RoutedEventArgs e)
         {
-            // int.Parse accepts only whole numbers and throws on empty or decimal text.
+            // int.Parse takes only whole numbers in range; other text is turned away before it.
+            if (!int.TryParse(txtRevenue.Text, out _) || !int.TryParse(txtExpenditure.Text, out _) || !int.TryParse(txtPrice.Text, out _))
+            {
+                MessageBox.Show("กรุณากรอกตัวเลขจำนวนเต็มทุกช่อง");
+                return;
+            }
             double revenue = int.Parse(txtRevenue.Text);
             double expenditure = int.Parse(txtExpenditure.Text);
 
             double profitPerDay = revenue - expenditure;
+            if (profitPerDay <= 0)
+            {
+                MessageBox.Show("รายรับต้องมากกว่ารายจ่าย จึงจะเก็บเงินได้");
+                return;
+            }
             double price = int.Parse(txtPrice.Text);
             // Double division: price 1000 with a surplus of 300 gives 3.333… days, shown
-            // unrounded. A zero surplus gives Infinity and a negative surplus gives negative days.
+            // unrounded.
             double days = price / profitPerDay;
             String result = days.ToString();
 
